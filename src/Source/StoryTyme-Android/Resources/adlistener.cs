@@ -3,7 +3,7 @@ using Java.Lang;
 
 namespace admobDemo
 {
-    class adlistener : AdListener
+    public class adlistener : AdListener
     {
         public event AdLoadedEvent AdLoaded;
         public event AdClosedEvent AdClosed;
