@@ -20,9 +20,9 @@ namespace StoryTapAndroid
 			global::AuditApp.Android.Resource.Layout.intercept_suggestion_layout = global::StoryTapAndroid.Resource.Layout.intercept_suggestion_layout;
 			global::AuditApp.Android.Resource.String.library_name = global::StoryTapAndroid.Resource.String.library_name;
 			global::AuditApp.Android.Resource.Style.intercept_suggestion_background = global::StoryTapAndroid.Resource.Style.intercept_suggestion_background;
-			global::AuditApp.Android.Resource.Style.intercept_suggestion_commentstyle = StoryTapAndroid.Resource.Style.intercept_suggestion_commentstyle;
-			global::AuditApp.Android.Resource.Style.intercept_suggestion_donebuttonstyle = StoryTapAndroid.Resource.Style.intercept_suggestion_donebuttonstyle;
-			global::AuditApp.Android.Resource.Style.intercept_suggestion_headerstyle = StoryTapAndroid.Resource.Style.intercept_suggestion_headerstyle;
+			global::AuditApp.Android.Resource.Style.intercept_suggestion_commentstyle = global::StoryTapAndroid.Resource.Style.intercept_suggestion_commentstyle;
+			global::AuditApp.Android.Resource.Style.intercept_suggestion_donebuttonstyle = global::StoryTapAndroid.Resource.Style.intercept_suggestion_donebuttonstyle;
+			global::AuditApp.Android.Resource.Style.intercept_suggestion_headerstyle = global::StoryTapAndroid.Resource.Style.intercept_suggestion_headerstyle;
 			global::AuditApp.Android.Resource.Style.intercept_suggestion_idstyle = global::StoryTapAndroid.Resource.Style.intercept_suggestion_idstyle;
 			global::Xamarin.InAppBilling.Resource.String.library_name = global::StoryTapAndroid.Resource.String.library_name;
 		}
