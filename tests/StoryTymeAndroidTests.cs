@@ -10,7 +10,7 @@ using Billing = Xamarin.InAppBilling.Resource;
 
 namespace Tests
 {
-    public class JobTests
+    public class StoryTymeAndroidTests
     {
         [Fact]
         public void FullPageAdCarriesItsUnitAndIsLoaded()
